@@ -10,17 +10,29 @@ public static class Program
         var language = SystemLanguage.English;
         var platform = RuntimePlatform.Android;
         var prefs = "playerprefs.txt";
-        for (int i = 0; i < args.Length; i += 2)
+        bool ok = args.Length % 2 == 0;
+        for (int i = 0; ok && i < args.Length; i += 2)
         {
-            string value = i + 1 < args.Length ? args[i + 1] : null;
-            bool ok = args[i] == "--language" ? Enum.TryParse(value, out language)
-                : args[i] == "--platform" ? Enum.TryParse(value, out platform)
-                : args[i] == "--prefs" && (prefs = value) != null;
-            if (!ok)
+            switch (args[i])
             {
-                Console.Error.WriteLine("usage: example [--language NAME] [--platform NAME] [--prefs FILE] < commands");
-                return 2;
+                case "--language":
+                    ok = Enum.TryParse(args[i + 1], out language);
+                    break;
+                case "--platform":
+                    ok = Enum.TryParse(args[i + 1], out platform);
+                    break;
+                case "--prefs":
+                    prefs = args[i + 1];
+                    break;
+                default:
+                    ok = false;
+                    break;
             }
+        }
+        if (!ok)
+        {
+            Console.Error.WriteLine("usage: example [--language NAME] [--platform NAME] [--prefs FILE] < commands");
+            return 2;
         }
         Commands.Boot(language, platform, prefs);
         string line;
