@@ -85,6 +85,7 @@ public class Scenes
         scene.Add<AdmobFooter>();
         scene.Wire();
         scene.Object("Load1").SetActive(false);
+        scene.Object("Kesi11").SetActive(false);
     }
 
     static void Ending()

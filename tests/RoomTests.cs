@@ -162,7 +162,6 @@ public class RoomTests : Play
     [Fact]
     public void ScenePicturesFollowTheirFlags()
     {
-        Find("Kesi11").SetActive(false);
         var hides = new[] { (115, 2), (113, 3), (120, 4), (119, 6), (82, 7), (121, 8), (122, 9), (127, 10), (129, 12), (132, 13), (133, 14) };
         foreach (var (flag, kesi) in hides)
         {
