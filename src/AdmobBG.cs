@@ -42,6 +42,7 @@ public class AdmobBG : MonoBehaviour
             else
             {
                 //admobがロードされていなかったら
+                is_close_interstitial = true;
                 RequestInterstitial();
                 // Both flags are reset so the next resume can show the freshly requested ad.
                 SingletonMonoBehaviour<FlagManager>.Instance.flags[150] = false;
@@ -83,6 +84,7 @@ public class AdmobBG : MonoBehaviour
     {
         // A new ad is requested before the overlay and flags are cleared, so one is loading for
         // the next resume.
+        is_close_interstitial = true;
         RequestInterstitial();
         Load1.SetActive(false);
         SingletonMonoBehaviour<FlagManager>.Instance.flags[150] = false;

@@ -15,7 +15,7 @@ public class EndingMovie : MonoBehaviour
     void Start()
     {
         nextTime = Time.time;
-        hanabi1 = GetComponent<GameObject>();
+        hanabi1 = gameObject;
     }
 
     // Update is called once per frame

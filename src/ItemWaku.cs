@@ -64,10 +64,12 @@ public class ItemWaku : MonoBehaviour
         // An unselected slot becomes selected, which clears every other selection.
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] == false && SingletonMonoBehaviour<FlagManager>.Instance.flags[1] == true && SingletonMonoBehaviour<FlagManager>.Instance.flags[21] == false)
         {
+            SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(8);
             ITEM01wakuON();
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] == true && SingletonMonoBehaviour<FlagManager>.Instance.flags[1] == true && SingletonMonoBehaviour<FlagManager>.Instance.flags[21] == false)
         {
+            SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(8);
             ITEM01wakuOFF();
         }
     }

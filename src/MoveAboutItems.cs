@@ -47,7 +47,7 @@ public class MoveAboutItems : MonoBehaviour
             SingletonMonoBehaviour<FlagManager>.Instance.flags[82]&&
             SingletonMonoBehaviour<FlagManager>.Instance.flags[106]&& 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[132]){
-           ITEM3_1();
+           ITEM3_2();
         }else
         if(SingletonMonoBehaviour<FlagManager>.Instance.flags[13]  && 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[82] && 

@@ -11,7 +11,7 @@ public class NowNetwork : MonoBehaviour
     {
 
         nextTime = Time.time;
-        den1 = GetComponent<GameObject>();
+        den1 = gameObject;
     }
 
     /// <summary>
@@ -25,8 +25,8 @@ public class NowNetwork : MonoBehaviour
             if (SingletonMonoBehaviour<FlagManager>.Instance.flags[0])
             {
                 GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
-                nextTime += interval;
             }
+            nextTime += interval;
         }
     }
 }

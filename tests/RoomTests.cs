@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using GoogleMobileAds.Api;
 using UnityEngine.UI;
 using Xunit;
 
@@ -25,6 +26,7 @@ public class RoomTests : Play
     [Fact]
     public void ResumeShowsAnInterstitialUnlessAVideoAdJustPlayed()
     {
+        int live = InterstitialAd.Live.Count;
         Do("pause", "resume");
         Assert.True(Active("Load1"));
         Assert.DoesNotContain("interstitial shown", Do("wait 0.06"));
@@ -32,9 +34,12 @@ public class RoomTests : Play
         Assert.True(Flags[151]);
         Do("closead");
         Assert.False(Active("Load1") || Flags[150] || Flags[151]);
+        // Each new request destroys the ad it replaces.
+        Assert.Equal(live, InterstitialAd.Live.Count);
 
         Do("click AdMovie.MoviePlay", "pause", "resume");
         Assert.False(Active("Load1") || Flags[150] || Flags[151]);
+        Assert.Equal(live, InterstitialAd.Live.Count);
         Assert.DoesNotContain("interstitial shown", Do("wait 0.2"));
 
         // Flag 151 left by the launch ad hides the overlay at once; the ad still shows.
@@ -143,7 +148,7 @@ public class RoomTests : Play
         var pages = new (int item, int[] flags, float? x)[]
         {
             (1, new[] { 11, 78 }, 0), (1, new[] { 11, 78, 79 }, 2500), (2, new[] { 12, 80 }, 7500), (2, new[] { 12, 80, 81 }, 10000),
-            (3, new[] { 13, 82 }, 15000), (3, new[] { 13, 82, 106 }, 20000), (3, new[] { 13, 82, 106, 132 }, 15000),
+            (3, new[] { 13, 82 }, 15000), (3, new[] { 13, 82, 106 }, 20000), (3, new[] { 13, 82, 106, 132 }, 17500),
             (4, new[] { 14, 83 }, 22500), (5, new[] { 15, 83 }, 30000), (6, new[] { 16, 85 }, 37500), (6, new[] { 16, 85, 107 }, 40000),
             (6, new[] { 16, 85, 107, 86 }, 42500), (6, new[] { 16, 85, 86 }, null), (7, new[] { 17, 87 }, 45000),
             (7, new[] { 17, 87, 88 }, 47500), (8, new[] { 18, 89 }, 52500), (8, new[] { 18, 89, 90 }, 55000), (9, new[] { 19, 91 }, 62500),

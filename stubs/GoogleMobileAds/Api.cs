@@ -69,6 +69,8 @@ namespace GoogleMobileAds.Api
     public class InterstitialAd
     {
         internal static InterstitialAd onScreen;
+        // The loaded interstitials that are not destroyed.
+        public static readonly List<InterstitialAd> Live = new List<InterstitialAd>();
         bool loaded;
 
         public InterstitialAd(string adUnitId)
@@ -77,7 +79,11 @@ namespace GoogleMobileAds.Api
 
         public event EventHandler<EventArgs> OnAdClosed;
 
-        public void LoadAd(AdRequest request) => loaded = true;
+        public void LoadAd(AdRequest request)
+        {
+            loaded = true;
+            Live.Add(this);
+        }
 
         public bool IsLoaded() => loaded;
 
@@ -91,7 +97,11 @@ namespace GoogleMobileAds.Api
             }
         }
 
-        public void Destroy() => loaded = false;
+        public void Destroy()
+        {
+            loaded = false;
+            Live.Remove(this);
+        }
 
         // The player's tap on the close button of the ad on screen; false when none is shown.
         public static bool CloseOnScreen()

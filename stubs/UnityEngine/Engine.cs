@@ -53,6 +53,7 @@ namespace UnityEngine
             Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
             BannerView.Live.Clear();
             InterstitialAd.onScreen = null;
+            InterstitialAd.Live.Clear();
             Maio.started = false;
         }
 
