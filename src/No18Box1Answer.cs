@@ -26,10 +26,10 @@ public class No18box1Answer : MonoBehaviour{
 	{
 		// Only the values are reset here and the images are left untouched, so the buttons must
 		// start out showing 0.
-		buttonNumber[0] = (int)No18box1Answer.NUMBER0;
-		buttonNumber[1] = (int)No18box1Answer.NUMBER0;
-		buttonNumber[2] = (int)No18box1Answer.NUMBER0;
-		buttonNumber[3] = (int)No18box1Answer.NUMBER0;
+		buttonNumber[0] = No18box1Answer.NUMBER0;
+		buttonNumber[1] = No18box1Answer.NUMBER0;
+		buttonNumber[2] = No18box1Answer.NUMBER0;
+		buttonNumber[3] = No18box1Answer.NUMBER0;
 	}
 	
 	void  Update ()
@@ -65,8 +65,8 @@ public class No18box1Answer : MonoBehaviour{
 		// Each press adds one and wraps 9 back to 0, for example 9 → 0. boxPicture needs ten
 		// sprites indexed by digit.
 		buttonNumber[buttonNo]++;
-		if(buttonNumber[buttonNo] > (int)No18box1Answer.NUMBER9){
-			buttonNumber[buttonNo] = (int)No18box1Answer.NUMBER0;
+		if(buttonNumber[buttonNo] > No18box1Answer.NUMBER9){
+			buttonNumber[buttonNo] = No18box1Answer.NUMBER0;
 		}
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
 	}
@@ -75,10 +75,10 @@ public class No18box1Answer : MonoBehaviour{
 	public void AnswerButton(){
 		// Every dial must match in order. A wrong code only plays a sound and leaves the dials as
 		// set.
-		if((buttonNumber[0]==(int)No18box1Answer.NUMBER4)&&
-		   (buttonNumber[1]==(int)No18box1Answer.NUMBER6)&&
-		   (buttonNumber[2]==(int)No18box1Answer.NUMBER2)&&
-		   (buttonNumber[3]==(int)No18box1Answer.NUMBER5)){
+		if((buttonNumber[0]==No18box1Answer.NUMBER4)&&
+		   (buttonNumber[1]==No18box1Answer.NUMBER6)&&
+		   (buttonNumber[2]==No18box1Answer.NUMBER2)&&
+		   (buttonNumber[3]==No18box1Answer.NUMBER5)){
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE( (int)SE.こん );
 			STAGE025();
 		}

@@ -25,9 +25,9 @@ public class No18box2Answer : MonoBehaviour{
 	void  Start ()
 	{
 		// Only the values are reset, so the button images must start out showing 0.
-		buttonNumber[0] = (int)No18box2Answer.NUMBER0;
-		buttonNumber[1] = (int)No18box2Answer.NUMBER0;
-		buttonNumber[2] = (int)No18box2Answer.NUMBER0;
+		buttonNumber[0] = No18box2Answer.NUMBER0;
+		buttonNumber[1] = No18box2Answer.NUMBER0;
+		buttonNumber[2] = No18box2Answer.NUMBER0;
 	}
 	
 	void  Update ()
@@ -56,8 +56,8 @@ public class No18box2Answer : MonoBehaviour{
 	{
 		// Each press wraps 9 back to 0. boxButton and buttonNumber share indexes.
 		buttonNumber[buttonNo]++;
-		if(buttonNumber[buttonNo] > (int)No18box2Answer.NUMBER9){
-			buttonNumber[buttonNo] = (int)No18box2Answer.NUMBER0;
+		if(buttonNumber[buttonNo] > No18box2Answer.NUMBER9){
+			buttonNumber[buttonNo] = No18box2Answer.NUMBER0;
 		}
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
 	}
@@ -65,9 +65,9 @@ public class No18box2Answer : MonoBehaviour{
 	//最後の回答が何番だったか調べ答えだったら鍵をあける
 	public void AnswerButton(){
 		// A wrong code only plays a sound and keeps the dials as set.
-		if((buttonNumber[0]==(int)No18box2Answer.NUMBER3)&&
-		   (buttonNumber[1]==(int)No18box2Answer.NUMBER4)&&
-		   (buttonNumber[2]==(int)No18box2Answer.NUMBER9)){
+		if((buttonNumber[0]==No18box2Answer.NUMBER3)&&
+		   (buttonNumber[1]==No18box2Answer.NUMBER4)&&
+		   (buttonNumber[2]==No18box2Answer.NUMBER9)){
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE( (int)SE.こん );
 			STAGE031();
 		}

@@ -26,12 +26,12 @@ public class No18box3Answer : MonoBehaviour{
 	void  Start ()
 	{
 		// Only the values are reset, so the six button images must start out showing 0.
-		buttonNumber[0] = (int)No18box3Answer.NUMBER0;
-		buttonNumber[1] = (int)No18box3Answer.NUMBER0;
-		buttonNumber[2] = (int)No18box3Answer.NUMBER0;
-		buttonNumber[3] = (int)No18box3Answer.NUMBER0;
-		buttonNumber[4] = (int)No18box3Answer.NUMBER0;
-		buttonNumber[5] = (int)No18box3Answer.NUMBER0;
+		buttonNumber[0] = No18box3Answer.NUMBER0;
+		buttonNumber[1] = No18box3Answer.NUMBER0;
+		buttonNumber[2] = No18box3Answer.NUMBER0;
+		buttonNumber[3] = No18box3Answer.NUMBER0;
+		buttonNumber[4] = No18box3Answer.NUMBER0;
+		buttonNumber[5] = No18box3Answer.NUMBER0;
 	}
 	
 	void  Update ()
@@ -79,8 +79,8 @@ public class No18box3Answer : MonoBehaviour{
 		// Each press adds one and wraps 9 back to 0. boxPicture needs ten sprites and boxButton
 		// needs six entries in dial order.
 		buttonNumber[buttonNo]++;
-		if(buttonNumber[buttonNo] > (int)No18box3Answer.NUMBER9){
-			buttonNumber[buttonNo] = (int)No18box3Answer.NUMBER0;
+		if(buttonNumber[buttonNo] > No18box3Answer.NUMBER9){
+			buttonNumber[buttonNo] = No18box3Answer.NUMBER0;
 		}
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
 	}
@@ -89,12 +89,12 @@ public class No18box3Answer : MonoBehaviour{
 	public void AnswerButton(){
 		// All six dials must match in order. A wrong code only plays a sound and leaves the dials
 		// unchanged.
-		if((buttonNumber[0]==(int)No18box3Answer.NUMBER4)&&
-		   (buttonNumber[1]==(int)No18box3Answer.NUMBER9)&&
-		   (buttonNumber[2]==(int)No18box3Answer.NUMBER8)&&
-		   (buttonNumber[3]==(int)No18box3Answer.NUMBER5)&&
-		   (buttonNumber[4]==(int)No18box3Answer.NUMBER2)&&
-		   (buttonNumber[5]==(int)No18box3Answer.NUMBER4)){
+		if((buttonNumber[0]==No18box3Answer.NUMBER4)&&
+		   (buttonNumber[1]==No18box3Answer.NUMBER9)&&
+		   (buttonNumber[2]==No18box3Answer.NUMBER8)&&
+		   (buttonNumber[3]==No18box3Answer.NUMBER5)&&
+		   (buttonNumber[4]==No18box3Answer.NUMBER2)&&
+		   (buttonNumber[5]==No18box3Answer.NUMBER4)){
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE( (int)SE.こん );
 			STAGE072();
 		}

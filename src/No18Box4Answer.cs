@@ -26,12 +26,12 @@ public class No18box4Answer : MonoBehaviour{
 	void  Start ()
 	{
 		// Only the values are reset, so the six button images must start out showing 0.
-		buttonNumber[0] = (int)No18box4Answer.NUMBER0;
-		buttonNumber[1] = (int)No18box4Answer.NUMBER0;
-		buttonNumber[2] = (int)No18box4Answer.NUMBER0;
-		buttonNumber[3] = (int)No18box4Answer.NUMBER0;
-		buttonNumber[4] = (int)No18box4Answer.NUMBER0;
-		buttonNumber[5] = (int)No18box4Answer.NUMBER0;
+		buttonNumber[0] = No18box4Answer.NUMBER0;
+		buttonNumber[1] = No18box4Answer.NUMBER0;
+		buttonNumber[2] = No18box4Answer.NUMBER0;
+		buttonNumber[3] = No18box4Answer.NUMBER0;
+		buttonNumber[4] = No18box4Answer.NUMBER0;
+		buttonNumber[5] = No18box4Answer.NUMBER0;
 	}
 	
 	void  Update ()
@@ -79,8 +79,8 @@ public class No18box4Answer : MonoBehaviour{
 		// Each press adds one and wraps 9 back to 0. boxPicture needs ten sprites and boxButton
 		// six entries in dial order.
 		buttonNumber[buttonNo]++;
-		if(buttonNumber[buttonNo] > (int)No18box4Answer.NUMBER9){
-			buttonNumber[buttonNo] = (int)No18box4Answer.NUMBER0;
+		if(buttonNumber[buttonNo] > No18box4Answer.NUMBER9){
+			buttonNumber[buttonNo] = No18box4Answer.NUMBER0;
 		}
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
 	}
@@ -89,12 +89,12 @@ public class No18box4Answer : MonoBehaviour{
 	public void AnswerButton(){
 		// All six dials must match in order. A wrong code only plays a sound and leaves the dials
 		// unchanged.
-		if((buttonNumber[0]==(int)No18box4Answer.NUMBER3)&&
-		   (buttonNumber[1]==(int)No18box4Answer.NUMBER5)&&
-		   (buttonNumber[2]==(int)No18box4Answer.NUMBER7)&&
-		   (buttonNumber[3]==(int)No18box4Answer.NUMBER0)&&
-		   (buttonNumber[4]==(int)No18box4Answer.NUMBER1)&&
-		   (buttonNumber[5]==(int)No18box4Answer.NUMBER8)){
+		if((buttonNumber[0]==No18box4Answer.NUMBER3)&&
+		   (buttonNumber[1]==No18box4Answer.NUMBER5)&&
+		   (buttonNumber[2]==No18box4Answer.NUMBER7)&&
+		   (buttonNumber[3]==No18box4Answer.NUMBER0)&&
+		   (buttonNumber[4]==No18box4Answer.NUMBER1)&&
+		   (buttonNumber[5]==No18box4Answer.NUMBER8)){
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE( (int)SE.こん );
 			STAGE115();
 		}
